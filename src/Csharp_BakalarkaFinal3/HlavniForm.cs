@@ -1341,7 +1341,7 @@ namespace Csharp_BakalarkaFinal3
                 int pohledhranicetab = 0;
                 for (int kopie = 0; kopie <= 4; kopie++)
                 {
-                    pohledhranicetab = (hranice * (kopie + 1)) - 1;
+                    pohledhranicetab = hranice * (kopie + 1);
                     tabulky[kopie] = new Tabulka(table, pohledhranicetab);
                 }
 

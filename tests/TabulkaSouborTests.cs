@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static Csharp_BakalarkaFinal3.Tests.Pristup;
+
+namespace Csharp_BakalarkaFinal3.Tests
+{
+    public class TabulkaSouborTests
+    {
+        [Fact]
+        public void ZobrazForm_UkazeEditujeAOdebereHodnoty()
+        {
+            using (HlavniForm form = Rezim("radioButton_vypSc"))
+            {
+                Generuj(form, "Int", 5, 1, 9);
+                Tabulka tabulka = Tabulka(form);
+                object[] hodnoty = Hodnoty(tabulka).ToArray();
+
+                // Zobrazit: ZobrazForm (ShowDialog)
+                using (ZobrazForm zobraz = new ZobrazForm(tabulka))
+                {
+                    DataGridView grid = Pole<DataGridView>(zobraz, "DGW_Zobraz");
+                    Assert.Equal("Tabulka Integer", zobraz.Text);
+                    Assert.Equal(Enumerable.Range(0, 5).Cast<object>(), grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                    Assert.Equal(hodnoty, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+
+                    Volej(zobraz, "DGW_Zobraz_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(1, 2));
+                    grid.Rows[2].Cells[1].Value = "42";
+                    Volej(zobraz, "DGW_Zobraz_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 2));
+                    Assert.Equal(42, ((PrvekInt)tabulka.VratPrvek(2)).Hodnota);
+
+                    grid.ClearSelection();
+                    grid.Rows[0].Selected = true;
+                    Klik(zobraz, "Tl_Odstranit_Click");
+                    Assert.Equal(4, tabulka.VratPocetPrvku());
+                    Assert.Equal(4, grid.Rows.Count);
+                    Assert.Equal(42, ((PrvekInt)tabulka.VratPrvek(1)).Hodnota);
+                }
+            }
+        }
+
+        [Fact]
+        public void UlozeniAOtevreni_VratiStejnouTabulkuKazdehoTypu()
+        {
+            foreach (string typ in new[] { "Int", "Dbl", "Str" })
+            {
+                using (HlavniForm form = Rezim("radioButton_vypSc"))
+                {
+                    Generuj(form, typ, 30, typ == "Str" ? 4 : 0, 1000);
+                    Tabulka tabulka = Tabulka(form);
+                    string cesta = Path.GetTempFileName();
+                    try
+                    {
+                        // Uloz: UlozSoubor vybere soubor (SaveFileDialog), pak UlozDoSouboru
+                        Soubor zapis = new Soubor();
+                        NastavPole(zapis, "nazevsouboru", cesta);
+                        zapis.UlozDoSouboru(tabulka);
+                        Assert.Equal(Hodnoty(tabulka).Select(h => h.ToString()), File.ReadAllLines(cesta));
+
+                        // Otevri: NactiSoubor vybere soubor (OpenFileDialog), pak NactiDoTabulky
+                        Tabulka nactena = null;
+                        Soubor cteni = new Soubor();
+                        NastavPole(cteni, "nazevsouboru", cesta);
+                        cteni.NactiDoTabulky(ref nactena);
+                        Assert.Equal(tabulka.VratTyp(), nactena.VratTyp());
+                        Assert.Equal(Hodnoty(tabulka), Hodnoty(nactena));
+                    }
+                    finally
+                    {
+                        File.Delete(cesta);
+                    }
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("5|1.5|abc|7", "TabInt", "5|7")]
+        [InlineData("1.5|2|abc|2.25", "TabDbl", "1.5|2.25")]
+        [InlineData("abc|12|1.5|xyz", "TabStr", "abc|xyz")]
+        public void NactiDoTabulky_PrvniRadekUrciTypAJineTypyPreskoci(string radky, string typ, string ocekavane)
+        {
+            Tabulka tabulka = Nacti(radky, null);
+            Assert.Equal(typ, tabulka.VratTyp().ToString());
+            Assert.Equal(ocekavane, string.Join("|", Hodnoty(tabulka)));
+        }
+
+        [Fact]
+        public void NactiDoTabulky_PridaDoExistujiciTabulky()
+        {
+            Tabulka tabulka = new Tabulka(false, Tabulka.typ.TabInt);
+            tabulka.Vloz(new PrvekInt(1));
+            Assert.Same(tabulka, Nacti("3|x|4", tabulka));
+            Assert.Equal("1|3|4", string.Join("|", Hodnoty(tabulka)));
+        }
+
+        private static Tabulka Nacti(string radky, Tabulka tabulka)
+        {
+            string cesta = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllLines(cesta, radky.Split('|'));
+                Soubor cteni = new Soubor();
+                NastavPole(cteni, "nazevsouboru", cesta);
+                cteni.NactiDoTabulky(ref tabulka);
+                return tabulka;
+            }
+            finally
+            {
+                File.Delete(cesta);
+            }
+        }
+    }
+}

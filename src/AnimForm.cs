@@ -491,7 +491,7 @@ namespace Csharp_BakalarkaFinal3
 				{
 					rychlost = this.Trb_Rychlost.Value;
 					ZmenaPlus(this.Trb_Rychlost.Value);
-					if(this.Trb_Rychlost.Value != rychlost)
+					if(this.Trb_Rychlost.Value != rychlost && this.aktualnizmena != HlavniScenar.VratPocetProhozeni())
 					{
 						ZmenaPlus(this.Trb_Rychlost.Value);
 					}

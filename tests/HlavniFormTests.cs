@@ -112,6 +112,14 @@ namespace Csharp_BakalarkaFinal3.Tests
                     for (int i = 0; i <= kroku; i++)
                         Klik(anim, "Tlc_Dozadu_Click");
                     Assert.Equal(puvodni.Select(h => h.ToString()), Policka(anim));
+
+                    // Start: uzivatel pohne rychlosti behem posledniho prohozeni
+                    TrackBar rychlost = Pole<TrackBar>(anim, "Trb_Rychlost");
+                    foreach (TextBox policko in Pole<ArrayList>(anim, "TextBoxy"))
+                        policko.LocationChanged += (o, e) => { if (Pole<int>(anim, "aktualnizmena") == kroku - 1) rychlost.Value = 1; };
+                    Klik(anim, "Tlc_Start_Click");
+                    Assert.Equal(kroku, Pole<int>(anim, "aktualnizmena"));
+                    Assert.Equal(Hodnoty(tabulka).Select(h => h.ToString()), Policka(anim));
                 }
             }
         }

@@ -9,6 +9,7 @@ namespace Csharp_BakalarkaFinal3.Tests
         [Theory]
         [InlineData("JeInt", "1234567890", true)]
         [InlineData("JeInt", "12345678901", false)]
+        [InlineData("JeInt", "9999999999", false)]
         [InlineData("JeInt", "-5", false)]
         [InlineData("JeDouble", "12.5", true)]
         [InlineData("JeDouble", "125", false)]

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -37,6 +38,19 @@ namespace Csharp_BakalarkaFinal3.Tests
                     Assert.Equal(4, tabulka.VratPocetPrvku());
                     Assert.Equal(4, grid.Rows.Count);
                     Assert.Equal(42, ((PrvekInt)tabulka.VratPrvek(1)).Hodnota);
+
+                    // po setrideni mrizky podle hodnoty: prvni radek je 42 (index 1)
+                    grid.Sort(grid.Columns[1], ListSortDirection.Descending);
+                    Volej(zobraz, "DGW_Zobraz_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(1, 0));
+                    grid.Rows[0].Cells[1].Value = "77";
+                    Volej(zobraz, "DGW_Zobraz_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal(77, ((PrvekInt)tabulka.VratPrvek(1)).Hodnota);
+
+                    grid.ClearSelection();
+                    grid.Rows[0].Selected = true;
+                    Klik(zobraz, "Tl_Odstranit_Click");
+                    Assert.DoesNotContain(77, Hodnoty(tabulka));
+                    Assert.Equal(Hodnoty(tabulka), grid.Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells[0].Value).Select(r => r.Cells[1].Value));
                 }
             }
         }
@@ -58,6 +72,7 @@ namespace Csharp_BakalarkaFinal3.Tests
                         NastavPole(zapis, "nazevsouboru", cesta);
                         zapis.UlozDoSouboru(tabulka);
                         Assert.Equal(Hodnoty(tabulka).Select(h => h.ToString()), File.ReadAllLines(cesta));
+                        zapis.UlozDoSouboru(null); // Ulozit pred vlozenim prvku
 
                         // Otevri: NactiSoubor vybere soubor (OpenFileDialog), pak NactiDoTabulky
                         Tabulka nactena = null;
@@ -93,6 +108,12 @@ namespace Csharp_BakalarkaFinal3.Tests
             tabulka.Vloz(new PrvekInt(1));
             Assert.Same(tabulka, Nacti("3|x|4", tabulka));
             Assert.Equal("1|3|4", string.Join("|", Hodnoty(tabulka)));
+
+            // prvni radek jineho typu se preskoci, prazdny soubor nic neprida
+            Nacti("2.5|5", tabulka);
+            Nacti("", tabulka);
+            Assert.Equal("1|3|4|5", string.Join("|", Hodnoty(tabulka)));
+            Assert.Null(Nacti("", null));
         }
 
         private static Tabulka Nacti(string radky, Tabulka tabulka)
@@ -100,7 +121,7 @@ namespace Csharp_BakalarkaFinal3.Tests
             string cesta = Path.GetTempFileName();
             try
             {
-                File.WriteAllLines(cesta, radky.Split('|'));
+                File.WriteAllText(cesta, radky.Replace('|', '\n'));
                 Soubor cteni = new Soubor();
                 NastavPole(cteni, "nazevsouboru", cesta);
                 cteni.NactiDoTabulky(ref tabulka);

@@ -1031,7 +1031,7 @@ namespace Csharp_BakalarkaFinal3
             Soubor Zapis = new Soubor();
             Zapis.NactiSoubor();
             Zapis.NactiDoTabulky(ref table);
-            if (prvvlozeni == true)
+            if (prvvlozeni == true && table != null)
             {
                 prvvlozeni = false;
                 if (table.VratTyp() == Tabulka.typ.TabInt)
@@ -1256,7 +1256,8 @@ namespace Csharp_BakalarkaFinal3
             if (porovnej == 0 || porovnej == 99)
             {
 
-                MessageBox.Show("Nezaškrtli jste žádný algoritmus", "Varování");
+                if (porovnej == 0)
+                    MessageBox.Show("Nezaškrtli jste žádný algoritmus", "Varování");
             }
             else
             {
@@ -1274,7 +1275,8 @@ namespace Csharp_BakalarkaFinal3
             if (porovnej == 0 || porovnej==99)
             {
 
-                MessageBox.Show("Nezaškrtli jste žádný algoritmus", "Varování");
+                if (porovnej == 0)
+                    MessageBox.Show("Nezaškrtli jste žádný algoritmus", "Varování");
             }
             else
             {
@@ -1292,7 +1294,8 @@ namespace Csharp_BakalarkaFinal3
             if (porovnej == 0 || porovnej == 99)
             {
 
-                MessageBox.Show("Nezaškrtli jste žádný algoritmus", "Varování");
+                if (porovnej == 0)
+                    MessageBox.Show("Nezaškrtli jste žádný algoritmus", "Varování");
             }
             else
             {
@@ -1821,7 +1824,7 @@ namespace Csharp_BakalarkaFinal3
             }
             for (int i = array.Length - 1; i >= 0; i--)
             {
-                result[--count[array[i][position] - min]] = array[i];
+                result[count[array[i][position] - min]--] = array[i];
             }
             return result;
         }

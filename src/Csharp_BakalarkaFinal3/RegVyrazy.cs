@@ -7,7 +7,8 @@ namespace Csharp_BakalarkaFinal3
         public static bool JeInt(string retezec)
         {
             Regex regex = new Regex(@"^[0-9]{1,10}$");
-            return regex.IsMatch(retezec);
+            int cislo;
+            return regex.IsMatch(retezec) && int.TryParse(retezec, out cislo);
         }
         public static bool JeString(string retezec)
         {
@@ -17,7 +18,7 @@ namespace Csharp_BakalarkaFinal3
 
         public static bool JeDouble(string retezec)
         {
-            Regex regex = new Regex(@"^[0-9/.]{1,10}$");
+            Regex regex = new Regex(@"^(?=.{1,10}$)([0-9]+\.[0-9]*|\.[0-9]+)$");
 
             if (regex.IsMatch(retezec) & !JeInt(retezec))
             {
@@ -84,7 +85,7 @@ namespace Csharp_BakalarkaFinal3
         }
         public static bool JeOKTbCisloPrvku(string retezec)
         {
-            Regex regex = new Regex(@"^(1000000|[0-9]{1,5})$");
+            Regex regex = new Regex(@"^(1000000|[0-9]{1,6})$");
             return regex.IsMatch(retezec);
         }
         public static bool JeOKTbPocetZnaku(string retezec)

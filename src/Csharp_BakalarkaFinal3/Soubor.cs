@@ -42,7 +42,7 @@ namespace Csharp_BakalarkaFinal3
                     StreamReader sr = new StreamReader(fs);
                     string hledanytyp;
                     
-                    hledanytyp = sr.ReadLine();
+                    hledanytyp = sr.ReadLine() ?? ""; // prazdny soubor nema zadny typ
                     if (ZjisteniTypu(hledanytyp) == typ.TypInt)
                     {
                         Tab = new Tabulka(false, Tabulka.typ.TabInt);
@@ -117,12 +117,15 @@ namespace Csharp_BakalarkaFinal3
                     StreamReader sr = new StreamReader(fs);
 
                     string hodnota;
-                    hodnota = sr.ReadLine();
+                    hodnota = sr.ReadLine() ?? "";
                     if (Tab.VratTyp() == Tabulka.typ.TabInt)
                     {
-                        // Pridam hodnotu do prvniho prvku.
-                        PrvekInt Prvek = new PrvekInt(int.Parse(hodnota));
-                        Tab.Vloz(Prvek);
+                        // Pridam hodnotu do prvniho prvku, pokud je stejneho typu.
+                        if (RegVyrazy.JeInt(hodnota))
+                        {
+                            PrvekInt Prvek = new PrvekInt(int.Parse(hodnota));
+                            Tab.Vloz(Prvek);
+                        }
 
                         string neznamaHodnota;
                         neznamaHodnota = sr.ReadLine();
@@ -140,9 +143,12 @@ namespace Csharp_BakalarkaFinal3
                     // Double
                     if (Tab.VratTyp() == Tabulka.typ.TabDbl)
                     {
-                        // Pridam hodnotu do prvniho prvku.
-                        PrvekDbl Prvek = new PrvekDbl(double.Parse(hodnota));
-                        Tab.Vloz(Prvek);
+                        // Pridam hodnotu do prvniho prvku, pokud je stejneho typu.
+                        if (RegVyrazy.JeDouble(hodnota))
+                        {
+                            PrvekDbl Prvek = new PrvekDbl(double.Parse(hodnota));
+                            Tab.Vloz(Prvek);
+                        }
 
                         string neznamaHodnota;
                         neznamaHodnota = sr.ReadLine();
@@ -160,9 +166,12 @@ namespace Csharp_BakalarkaFinal3
                     // String
                     if (Tab.VratTyp() == Tabulka.typ.TabStr)
                     {
-                        // Pridam hodnotu do prvniho prvku.
-                        PrvekStr Prvek = new PrvekStr(hodnota);
-                        Tab.Vloz(Prvek);
+                        // Pridam hodnotu do prvniho prvku, pokud je stejneho typu.
+                        if (RegVyrazy.JeString(hodnota))
+                        {
+                            PrvekStr Prvek = new PrvekStr(hodnota);
+                            Tab.Vloz(Prvek);
+                        }
 
                         string neznamaHodnota;
                         neznamaHodnota = sr.ReadLine();
@@ -196,7 +205,7 @@ namespace Csharp_BakalarkaFinal3
         }
         public void UlozDoSouboru(Tabulka Tab)
         {
-            if (nazevsouboru != "")
+            if (nazevsouboru != "" && Tab != null)
             {// Pokud existuje cesta k souboru.
                 FileStream fs = new FileStream(nazevsouboru, FileMode.Create);
                 StreamWriter sw = new StreamWriter(fs);

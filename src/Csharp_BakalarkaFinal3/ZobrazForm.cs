@@ -240,6 +240,8 @@ namespace Csharp_BakalarkaFinal3
         private void DGW_Zobraz_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             int Index = e.RowIndex;
+            // po setrideni mrizky se radek lisi od indexu v tabulce, ten je v prvnim sloupci
+            int IndexTab = (int)DGW_Zobraz.Rows[Index].Cells[0].Value;
 
             Tabulka.typ typ = Table.VratTyp();
 
@@ -247,7 +249,7 @@ namespace Csharp_BakalarkaFinal3
             {
                 if (RegVyrazy.JeDouble(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()))
                 {
-                    Table.Edituj(Index, double.Parse(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()));
+                    Table.Edituj(IndexTab, double.Parse(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()));
                 }
                 else
                 {
@@ -259,7 +261,7 @@ namespace Csharp_BakalarkaFinal3
             {
                 if (RegVyrazy.JeInt(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()))
                 {
-                    Table.Edituj(Index, int.Parse(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()));
+                    Table.Edituj(IndexTab, int.Parse(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()));
                 }
                 else
                 {
@@ -272,7 +274,7 @@ namespace Csharp_BakalarkaFinal3
             {
                 if (RegVyrazy.JeString(DGW_Zobraz.Rows[Index].Cells[1].Value.ToString()))
                 {
-                    Table.Edituj(Index, DGW_Zobraz.Rows[Index].Cells[1].Value.ToString());
+                    Table.Edituj(IndexTab, DGW_Zobraz.Rows[Index].Cells[1].Value.ToString());
                 }
                 else
                 {
@@ -288,8 +290,15 @@ namespace Csharp_BakalarkaFinal3
             if (!((DGW_Zobraz.SelectedRows.Count <= 0) | (Table.Pocetprvku <= 1)))
             {
                 int index = DGW_Zobraz.SelectedRows[0].Index;
+                int indexTab = (int)DGW_Zobraz.Rows[index].Cells[0].Value;
                 DGW_Zobraz.Rows.RemoveAt(index);
-                Table.Odeber(index);
+                Table.Odeber(indexTab);
+                // prvky za odebranym se v tabulce posunuly o jedno misto
+                foreach (DataGridViewRow radek in DGW_Zobraz.Rows)
+                {
+                    if ((int)radek.Cells[0].Value > indexTab)
+                        radek.Cells[0].Value = (int)radek.Cells[0].Value - 1;
+                }
             }
         }
 

@@ -36,6 +36,7 @@ namespace Csharp_BakalarkaFinal3
 
         public Tabulka(Tabulka Dalsi)
         {
+            Scena = new Scenar();
             pocetprvku = Dalsi.pocetprvku;
             scenar = Dalsi.scenar;
             typtabulky = Dalsi.typtabulky;
@@ -45,6 +46,7 @@ namespace Csharp_BakalarkaFinal3
 
         public Tabulka(Tabulka Dalsi, int pocet)
         {
+            Scena = new Scenar();
             pocetprvku = pocet;
             scenar = Dalsi.scenar;
             typtabulky = Dalsi.typtabulky;
@@ -197,6 +199,8 @@ namespace Csharp_BakalarkaFinal3
                 {
                     if (PorovnejVetsi(j, j + 1))
                         Prohod(j, j + 1);
+                    else
+                        break;
                 }
             }
             Vys.ZastavCas();
@@ -212,9 +216,8 @@ namespace Csharp_BakalarkaFinal3
                 {
                     Prvek pom = (Prvek)PolePrvku[i];
                     int j = i;
-                    while (j >= mezera && pom.PorovnejMensi((Prvek)PolePrvku[j - mezera]))
+                    while (j >= mezera && PorovnejMensi(j, j - mezera))
                     {
-                        Vys.ZvysPocetPorovnani();
                         Prohod(j, j - mezera);
                         PolePrvku[j - mezera] = pom;
                         j = j - mezera;
@@ -230,7 +233,8 @@ namespace Csharp_BakalarkaFinal3
             Vys.SpustCas();
             int levy = 1;
             int pravy = VratPocetPrvku();
-            Quick(levy, pravy);
+            if (levy < pravy)
+                Quick(levy, pravy);
             Vys.ZastavCas();
         }
 
@@ -324,33 +328,45 @@ namespace Csharp_BakalarkaFinal3
         {
             ArrayList pom = new ArrayList();
             int delka;
+            if (PolePrvku.Count == 0)
+                return;
             if (typtabulky == typ.TabInt)
             {
-                delka = NajdiMaxInt(PolePrvku).ToString().Length;
+                // hodnoty se posunou o minimum, aby zadna nebyla zaporna
+                long min = int.MaxValue;
+                for (int i = 0; i <= PolePrvku.Count - 1; i++)
+                    min = Math.Min(min, ((PrvekInt)PolePrvku[i]).Hodnota);
+                delka = (NajdiMaxInt(PolePrvku) - min).ToString().Length;
                 for (int i = 0; i <= PolePrvku.Count - 1; i++)
                 {
-                    pom.Add(((PrvekInt)PolePrvku[i]).Hodnota.ToString());
+                    pom.Add((((PrvekInt)PolePrvku[i]).Hodnota - min).ToString());
                     pom[i] = DoplnDoDim((string)pom[i], delka);
                 }
                 for (int i = delka - 1; i >= 0; i--)
                     pom = countingSortForRadixStr(pom, i);
                 for (int i = 0; i <= PolePrvku.Count - 1; i++)
-                    ((PrvekInt)PolePrvku[i]).Hodnota = int.Parse((string)pom[i]);
+                    ((PrvekInt)PolePrvku[i]).Hodnota = (int)(long.Parse((string)pom[i]) + min);
             }
             if (typtabulky == typ.TabStr)
             {
-                delka = ((PrvekStr)PolePrvku[0]).Hodnota.Length;
-                for (int i = delka - 1; i >= 0; i--)
-                    PolePrvku = countingSortForRadixStr(pom, i);
+                // kratsi retezce se doplni mezerami, ty jsou mensi nez pismena
+                delka = 0;
                 for (int i = 0; i <= PolePrvku.Count - 1; i++)
-                    ((PrvekStr)PolePrvku[i]).Hodnota = (string)pom[i];
+                    delka = Math.Max(delka, ((PrvekStr)PolePrvku[i]).Hodnota.Length);
+                for (int i = 0; i <= PolePrvku.Count - 1; i++)
+                    pom.Add(((PrvekStr)PolePrvku[i]).Hodnota.PadRight(delka));
+                for (int i = delka - 1; i >= 0; i--)
+                    pom = countingSortForRadixStr(pom, i);
+                for (int i = 0; i <= PolePrvku.Count - 1; i++)
+                    ((PrvekStr)PolePrvku[i]).Hodnota = ((string)pom[i]).TrimEnd();
             }
             if (typtabulky == typ.TabDbl)
             {
-                delka = NajdiMaxDbl(PolePrvku).ToString().Length;
+                // stejny pocet desetinnych mist, aby desetinne tecky byly pod sebou
+                delka = NajdiMaxDbl(PolePrvku).ToString("F15").Length;
                 for (int i = 0; i <= PolePrvku.Count - 1; i++)
                 {
-                    pom.Add(((PrvekDbl)PolePrvku[i]).Hodnota.ToString());
+                    pom.Add(((PrvekDbl)PolePrvku[i]).Hodnota.ToString("F15"));
                     pom[i] = DoplnDoDim((string)pom[i], delka);
                 }
                 for (int i = delka - 1; i >= 0; i--)
@@ -396,7 +412,7 @@ namespace Csharp_BakalarkaFinal3
         private void Merge(ArrayList Vstup, ArrayList Vystup, int levy, int pravy)
         {
             int stred;
-            if (levy == pravy)
+            if (levy >= pravy)
                 return;
             stred = (levy + pravy) / 2;
             Merge(Vstup, Vystup, levy, stred);

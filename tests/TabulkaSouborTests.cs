@@ -27,32 +27,40 @@ namespace Csharp_BakalarkaFinal3.Tests
                     Assert.Equal(Enumerable.Range(0, 5).Cast<object>(), grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                     Assert.Equal(hodnoty, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
 
-                    Volej(zobraz, "DGW_Zobraz_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(1, 2));
-                    grid.Rows[2].Cells[1].Value = "42";
-                    Volej(zobraz, "DGW_Zobraz_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 2));
+                    Edituj(zobraz, grid, 2, "42");
                     Assert.Equal(42, ((PrvekInt)tabulka.VratPrvek(2)).Hodnota);
 
-                    grid.ClearSelection();
-                    grid.Rows[0].Selected = true;
-                    Klik(zobraz, "Tl_Odstranit_Click");
+                    Odstran(zobraz, grid, 0);
                     Assert.Equal(4, tabulka.VratPocetPrvku());
                     Assert.Equal(4, grid.Rows.Count);
                     Assert.Equal(42, ((PrvekInt)tabulka.VratPrvek(1)).Hodnota);
 
                     // po setrideni mrizky podle hodnoty: prvni radek je 42 (index 1)
                     grid.Sort(grid.Columns[1], ListSortDirection.Descending);
-                    Volej(zobraz, "DGW_Zobraz_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(1, 0));
-                    grid.Rows[0].Cells[1].Value = "77";
-                    Volej(zobraz, "DGW_Zobraz_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 0));
+                    Edituj(zobraz, grid, 0, "77");
                     Assert.Equal(77, ((PrvekInt)tabulka.VratPrvek(1)).Hodnota);
 
-                    grid.ClearSelection();
-                    grid.Rows[0].Selected = true;
-                    Klik(zobraz, "Tl_Odstranit_Click");
+                    Odstran(zobraz, grid, 0);
                     Assert.DoesNotContain(77, Hodnoty(tabulka));
                     Assert.Equal(Hodnoty(tabulka), grid.Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells[0].Value).Select(r => r.Cells[1].Value));
                 }
             }
+        }
+
+        // uzivatel prepise hodnotu v radku mrizky
+        private static void Edituj(ZobrazForm zobraz, DataGridView grid, int radek, string hodnota)
+        {
+            Volej(zobraz, "DGW_Zobraz_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(1, radek));
+            grid.Rows[radek].Cells[1].Value = hodnota;
+            Volej(zobraz, "DGW_Zobraz_CellEndEdit", grid, new DataGridViewCellEventArgs(1, radek));
+        }
+
+        // uzivatel vybere radek mrizky a klikne na Odstranit
+        private static void Odstran(ZobrazForm zobraz, DataGridView grid, int radek)
+        {
+            grid.ClearSelection();
+            grid.Rows[radek].Selected = true;
+            Klik(zobraz, "Tl_Odstranit_Click");
         }
 
         [Fact]

@@ -142,7 +142,7 @@ namespace Csharp_BakalarkaFinal3.Tests
                 Pole<CheckBox>(form, "Chb_Heap").Checked = true;
 
                 // ZobrazPorovnani: porovna a otevre PorovForm (ShowDialog)
-                int pocet = (int)Volej(form, "PorovnejAlogirmy");
+                int pocet = (int)Volej(form, "PorovnejAlgoritmy");
                 using (PorovForm porov = new PorovForm(Pole<ArrayList>(form, "PVys"), pocet))
                 {
                     DataGridView grid = Pole<DataGridView>(porov, "DGW_Prehled");

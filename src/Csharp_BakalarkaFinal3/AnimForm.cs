@@ -562,8 +562,8 @@ namespace Csharp_BakalarkaFinal3
 		//nastavení velikosti formuláře podle počtu políček
 		private void InicializaceFormulare()
 		{
-			int posunutiY = this.pocetTb - 8;
-    		this.Width = this.Width + (posunutiY * this.krok);
+			int posunutiX = this.pocetTb - 8;
+    		this.Width = this.Width + (posunutiX * this.krok);
 		}
 		
 		// Načte hodnoty do jednotlivých políček

@@ -67,7 +67,7 @@ namespace Csharp_BakalarkaFinal3
             else
             {
 
-                GenPrNeSnenar();
+                GenPrNeScenar();
             }
         }
         //tlacikem Tl_Init se ve scenari inicializuje vse pro spravne fungovani scenare
@@ -690,13 +690,13 @@ namespace Csharp_BakalarkaFinal3
             Generator Gen = new Generator();
 
             //pocet generovanych prvku 
-            int poctprvku;
-            poctprvku =int.Parse(Tb_VlPrvekGen.Text);
+            int pocetprvku;
+            pocetprvku =int.Parse(Tb_VlPrvekGen.Text);
             //generovani prvku zacina od nuly,proto pokud chce uzivatel vygenerovat 10 prvku,tak se vygeneruje 11 prvku my vygenerujeme pocet prvku - 1
-            poctprvku = poctprvku - 1;
+            pocetprvku = pocetprvku - 1;
 
             //formular s prubehem generovani
-            Prform = new ProgForm("Generuji Prvky", poctprvku);
+            Prform = new ProgForm("Generuji Prvky", pocetprvku);
             Prform.Owner = this;
             Prform.Show();
 
@@ -742,7 +742,7 @@ namespace Csharp_BakalarkaFinal3
                     }
 
                  
-                    for (int cyklus = 0; cyklus <= poctprvku; cyklus++)
+                    for (int cyklus = 0; cyklus <= pocetprvku; cyklus++)
                     {
                         genprvek = Gen.GenerujInt(A, B);
                        
@@ -776,7 +776,7 @@ namespace Csharp_BakalarkaFinal3
                     }
 
                    
-                    for (int cyklus = 0; cyklus <= poctprvku; cyklus++)
+                    for (int cyklus = 0; cyklus <= pocetprvku; cyklus++)
                     {
                         PrvKstr = new PrvekStr(Gen.GenerujStr(delkaretezce));
                         table.Vloz(PrvKstr);
@@ -808,7 +808,7 @@ namespace Csharp_BakalarkaFinal3
                     }
 
                   
-                    for (int cyklus = 0; cyklus <= poctprvku; cyklus++)
+                    for (int cyklus = 0; cyklus <= pocetprvku; cyklus++)
                     {
                         PrvKdbl = new PrvekDbl(Gen.GenerujDbl(OD, DO));
                         table.Vloz(PrvKdbl);
@@ -832,7 +832,7 @@ namespace Csharp_BakalarkaFinal3
                     B = int.Parse(Tb_Do.Text);
 
    
-                    for (int cyklus = 0; cyklus <= poctprvku; cyklus++)
+                    for (int cyklus = 0; cyklus <= pocetprvku; cyklus++)
                     {
                         genprvek = Gen.GenerujInt(A, B);
                       
@@ -851,7 +851,7 @@ namespace Csharp_BakalarkaFinal3
                     delkaretezce = int.Parse(Tb_PocetZnaku.Text);
 
                    
-                    for (int cyklus = 0; cyklus <= poctprvku; cyklus++)
+                    for (int cyklus = 0; cyklus <= pocetprvku; cyklus++)
                     {
                         PrvKstr = new PrvekStr(Gen.GenerujStr(delkaretezce));
                         table.Vloz(PrvKstr);
@@ -869,7 +869,7 @@ namespace Csharp_BakalarkaFinal3
                     DO = int.Parse(Tb_DoDbl.Text);
 
 
-                    for (int cyklus = 0; cyklus <= poctprvku; cyklus++)
+                    for (int cyklus = 0; cyklus <= pocetprvku; cyklus++)
                     {
                         PrvKdbl = new PrvekDbl(Gen.GenerujDbl(OD, DO));
                         table.Vloz(PrvKdbl);
@@ -951,7 +951,7 @@ namespace Csharp_BakalarkaFinal3
         }
 
         //funkce pro kontrolu a vygenerovani prvku u neanimace ,pokud je zadana spatna hodnota tak se neprovede
-        private void GenPrNeSnenar()
+        private void GenPrNeScenar()
         {
             if (RegVyrazy.JeOKTbVlPrvekGen(Tb_VlPrvekGen.Text) == true)
             {
@@ -1251,7 +1251,7 @@ namespace Csharp_BakalarkaFinal3
         private void ZobrazPorovnani()
         {
             int porovnej;
-            porovnej = PorovnejAlogirmy();
+            porovnej = PorovnejAlgoritmy();
 
             if (porovnej == 0 || porovnej == 99)
             {
@@ -1290,7 +1290,7 @@ namespace Csharp_BakalarkaFinal3
         private void UlozPorovnani()
         {
             int porovnej;
-            porovnej = PorovnejAlogirmy();
+            porovnej = PorovnejAlgoritmy();
             if (porovnej == 0 || porovnej == 99)
             {
 
@@ -1306,7 +1306,7 @@ namespace Csharp_BakalarkaFinal3
         //funkce pro porovnani algoritmu s grafem
         private int PorovnejAlgoritmyGraf()
         {
-            int POrovnani = 0;
+            int porovnani = 0;
             if (table == null || table.VratPocetPrvku() <= 99 || table.VratPocetPrvku() % 5 !=0)
             {
 
@@ -1314,7 +1314,7 @@ namespace Csharp_BakalarkaFinal3
                 if (CHb_Bubble.Checked == true || Chb_Insertion.Checked == true || Chb_Selection.Checked == true || Chb_Quick.Checked == true || Chb_Shell.Checked == true || CHb_Merge.Checked == true || Chb_GreatBubble.Checked == true || Chb_Shaker.Checked == true || Chb_Heap.Checked == true || Chb_Ripple.Checked == true)
                 {
 
-                    POrovnani = 99;
+                    porovnani = 99;
                 }
 
             }
@@ -1362,7 +1362,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslBubble = tabulkybubble[kopie].VratVysledky();
                         VyslBubble.NastavNazevTrideni("Bubble sort");
                         PVys.Add(VyslBubble);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
 
@@ -1383,7 +1383,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslInsert = tabulkyinsert[kopie].VratVysledky();
                         VyslInsert.NastavNazevTrideni("Insertion sort");
                         PVys.Add(VyslInsert);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1402,7 +1402,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslSelect = tabulkyselection[kopie].VratVysledky();
                         VyslSelect.NastavNazevTrideni("Selection sort");
                         PVys.Add(VyslSelect);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1421,7 +1421,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslQuick = tabulkyquick[kopie].VratVysledky();
                         VyslQuick.NastavNazevTrideni("Quick sort");
                         PVys.Add(VyslQuick);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1440,7 +1440,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslShell = tabulkyshell[kopie].VratVysledky();
                         VyslShell.NastavNazevTrideni("Shell sort");
                         PVys.Add(VyslShell);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1460,7 +1460,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslMerge = tabulkymerge[kopie].VratVysledky();
                         VyslMerge.NastavNazevTrideni("Merge sort");
                         PVys.Add(VyslMerge);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1479,7 +1479,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslGreatbubble = tabulkygreatbubble[kopie].VratVysledky();
                         VyslGreatbubble.NastavNazevTrideni("Bubble sort 2");
                         PVys.Add(VyslGreatbubble);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1498,7 +1498,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslShaker = tabulkyshaker[kopie].VratVysledky();
                         VyslShaker.NastavNazevTrideni("Shaker sort");
                         PVys.Add(VyslShaker);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1517,7 +1517,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslHeap = tabulkyheap[kopie].VratVysledky();
                         VyslHeap.NastavNazevTrideni("Heap sort");
                         PVys.Add(VyslHeap);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1536,7 +1536,7 @@ namespace Csharp_BakalarkaFinal3
                         VyslRipple = tabulkyripple[kopie].VratVysledky();
                         VyslRipple.NastavNazevTrideni("Ripple sort");
                         PVys.Add(VyslRipple);
-                        POrovnani = POrovnani + 1;
+                        porovnani = porovnani + 1;
                         hodnota = hodnota + 100;
                         Prform.Zmena(hodnota);
                     }
@@ -1544,13 +1544,13 @@ namespace Csharp_BakalarkaFinal3
                  
                 Prform.Close();
             }
-            return POrovnani;
+            return porovnani;
         }
 
         //funkce pro porovnani algoritmu bez grafu
-        private int PorovnejAlogirmy()
+        private int PorovnejAlgoritmy()
         {
-            int POrovnani = 0;
+            int porovnani = 0;
             if (table == null || table.VratPocetPrvku() <= 99)
             {
 
@@ -1558,7 +1558,7 @@ namespace Csharp_BakalarkaFinal3
                 if (CHb_Bubble.Checked == true || Chb_Insertion.Checked == true || Chb_Selection.Checked == true || Chb_Quick.Checked == true || Chb_Shell.Checked == true || CHb_Merge.Checked == true || Chb_GreatBubble.Checked == true || Chb_Shaker.Checked == true || Chb_Heap.Checked == true || Chb_Ripple.Checked == true)
                 {
                     
-                    POrovnani = 99;
+                    porovnani = 99;
                 }
 
             }
@@ -1588,7 +1588,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslBubble = tabulkybubble.VratVysledky();
                     VyslBubble.NastavNazevTrideni("Bubble sort");
                     PVys.Add(VyslBubble);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1603,7 +1603,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslInsert = tabulkyinsert.VratVysledky();
                     VyslInsert.NastavNazevTrideni("Insertion sort");
                     PVys.Add(VyslInsert);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1618,7 +1618,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslSelect = tabulkyselection.VratVysledky();
                     VyslSelect.NastavNazevTrideni("Selection sort");
                     PVys.Add(VyslSelect);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1633,7 +1633,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslQuick = tabulkyquick.VratVysledky();
                     VyslQuick.NastavNazevTrideni("Quick sort");
                     PVys.Add(VyslQuick);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1648,7 +1648,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslShell = tabulkyshell.VratVysledky();
                     VyslShell.NastavNazevTrideni("Shell sort");
                     PVys.Add(VyslShell);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1663,7 +1663,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslMerge = tabulkymerge.VratVysledky();
                     VyslMerge.NastavNazevTrideni("Merge sort");
                     PVys.Add(VyslMerge);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1678,7 +1678,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslGreatbubble = tabulkygreatbubble.VratVysledky();
                     VyslGreatbubble.NastavNazevTrideni("Bubble sort 2");
                     PVys.Add(VyslGreatbubble);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1693,7 +1693,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslShaker = tabulkyshaker.VratVysledky();
                     VyslShaker.NastavNazevTrideni("Shaker sort");
                     PVys.Add(VyslShaker);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1708,7 +1708,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslHeap = tabulkyheap.VratVysledky();
                     VyslHeap.NastavNazevTrideni("Heap sort");
                     PVys.Add(VyslHeap);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1723,7 +1723,7 @@ namespace Csharp_BakalarkaFinal3
                     VyslRipple = tabulkyripple.VratVysledky();
                     VyslRipple.NastavNazevTrideni("Ripple sort");
                     PVys.Add(VyslRipple);
-                    POrovnani = POrovnani + 1;
+                    porovnani = porovnani + 1;
                     hodnota = hodnota + 100;
                     Prform.Zmena(hodnota);
                 }
@@ -1732,7 +1732,7 @@ namespace Csharp_BakalarkaFinal3
             }
 
             
-            return POrovnani;
+            return porovnani;
         }
 
         //funkce pro zjisteni kolik algoritmu je zaskrtnuto pro porovnani

@@ -19,7 +19,7 @@ namespace Csharp_BakalarkaFinal3
         private Panel panel1;
         private Button Tl_UlozDoSoub;
         private Button Tl_Graf;
-        private int pocetagloritmu;
+        private int pocetalgoritmu;
         private GrafForm Grform;
         
 
@@ -27,7 +27,7 @@ namespace Csharp_BakalarkaFinal3
         {
             this.InitializeComponent();
             this.PVysledku = PVysledku;
-            pocetagloritmu = pocalg;
+            pocetalgoritmu = pocalg;
             Tl_Graf.Visible = false;
             ZobrazData();
         }
@@ -45,7 +45,7 @@ namespace Csharp_BakalarkaFinal3
 
                 PVysledkuGraf = PVysledku;
 
-                pocetagloritmu = pocalg / 5;
+                pocetalgoritmu = pocalg / 5;
                 ZobrazData();
                 Tl_Graf.Visible = true;
                 Grform = new GrafForm(pocalg, PVysledku,hranice);
@@ -168,7 +168,7 @@ namespace Csharp_BakalarkaFinal3
 
         private void ZobrazData()
         {
-            for (int i = 0; i <= pocetagloritmu - 1; i++) {
+            for (int i = 0; i <= pocetalgoritmu - 1; i++) {
                 string cas = ((Vysledky)PVysledku[i]).VratRozdil();
                 long proh = ((Vysledky)PVysledku[i]).VratPocetProhozeni();
                 string nazev = ((Vysledky)PVysledku[i]).VratNazevTrideni();
@@ -194,7 +194,7 @@ namespace Csharp_BakalarkaFinal3
 
         private void DGW_Prehled_Sorted(object sender, EventArgs e)
         {
-            for (int i = 0; i <= pocetagloritmu - 1; i++)
+            for (int i = 0; i <= pocetalgoritmu - 1; i++)
             {
 
                 if (i % 2 == 0)
@@ -211,7 +211,7 @@ namespace Csharp_BakalarkaFinal3
         private void Tl_UlozDoSoub_Click(object sender, EventArgs e)
         {
             Soubor soub = new Soubor();
-            soub.UlozPorovnani(PVysledku, pocetagloritmu);
+            soub.UlozPorovnani(PVysledku, pocetalgoritmu);
         }
 
         private void Tl_Graf_Click(object sender, EventArgs e)

@@ -548,7 +548,7 @@ namespace Csharp_BakalarkaFinal3
 			this.TextBoxy = new ArrayList();
 			this.Grf = new Grafika(this.pocetTb);
             this.NacteniTextBoxu();
-            for(int i = 0; i <= 19; i++)
+            for(int i = 0; i <= TextBoxy.Count - 1; i++)
             {
             	((TextBox)TextBoxy[i]).Visible = false;
             }

@@ -530,8 +530,6 @@ namespace Csharp_BakalarkaFinal3
             //objekt prvek typu Int
             PrvekInt PrvKIntVlozeni;
 
-            //hodnota v stringu
-            string StrHodnota;
             //objekt prvek typu String
             PrvekStr PrvKstrVlozeni;
 
@@ -1338,7 +1336,7 @@ namespace Csharp_BakalarkaFinal3
                 PVys = new System.Collections.ArrayList();
 
                 
-                hranice = (int)Math.Round((double)(table.VratPocetPrvku() / 5));
+                hranice = table.VratPocetPrvku() / 5;
                 Tabulka[] tabulky = new Tabulka[5];
 
                 int pohledhranicetab = 0;
@@ -1358,8 +1356,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkybubble[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkybubble[kopie].BubbleSort();
-                        Vysledky VyslBubble = new Vysledky();
-                        VyslBubble = tabulkybubble[kopie].VratVysledky();
+                        Vysledky VyslBubble = tabulkybubble[kopie].VratVysledky();
                         VyslBubble.NastavNazevTrideni("Bubble sort");
                         PVys.Add(VyslBubble);
                         porovnani = porovnani + 1;
@@ -1379,8 +1376,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyinsert[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyinsert[kopie].InsertSort();
-                        Vysledky VyslInsert = new Vysledky();
-                        VyslInsert = tabulkyinsert[kopie].VratVysledky();
+                        Vysledky VyslInsert = tabulkyinsert[kopie].VratVysledky();
                         VyslInsert.NastavNazevTrideni("Insertion sort");
                         PVys.Add(VyslInsert);
                         porovnani = porovnani + 1;
@@ -1398,8 +1394,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyselection[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyselection[kopie].SelectionSort();
-                        Vysledky VyslSelect = new Vysledky();
-                        VyslSelect = tabulkyselection[kopie].VratVysledky();
+                        Vysledky VyslSelect = tabulkyselection[kopie].VratVysledky();
                         VyslSelect.NastavNazevTrideni("Selection sort");
                         PVys.Add(VyslSelect);
                         porovnani = porovnani + 1;
@@ -1417,8 +1412,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyquick[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyquick[kopie].QuickSort();
-                        Vysledky VyslQuick = new Vysledky();
-                        VyslQuick = tabulkyquick[kopie].VratVysledky();
+                        Vysledky VyslQuick = tabulkyquick[kopie].VratVysledky();
                         VyslQuick.NastavNazevTrideni("Quick sort");
                         PVys.Add(VyslQuick);
                         porovnani = porovnani + 1;
@@ -1436,8 +1430,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyshell[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyshell[kopie].ShellSort();
-                        Vysledky VyslShell = new Vysledky();
-                        VyslShell = tabulkyshell[kopie].VratVysledky();
+                        Vysledky VyslShell = tabulkyshell[kopie].VratVysledky();
                         VyslShell.NastavNazevTrideni("Shell sort");
                         PVys.Add(VyslShell);
                         porovnani = porovnani + 1;
@@ -1456,8 +1449,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkymerge[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkymerge[kopie].MergeSort();
-                        Vysledky VyslMerge = new Vysledky();
-                        VyslMerge = tabulkymerge[kopie].VratVysledky();
+                        Vysledky VyslMerge = tabulkymerge[kopie].VratVysledky();
                         VyslMerge.NastavNazevTrideni("Merge sort");
                         PVys.Add(VyslMerge);
                         porovnani = porovnani + 1;
@@ -1475,8 +1467,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkygreatbubble[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkygreatbubble[kopie].BubbleSort2();
-                        Vysledky VyslGreatbubble = new Vysledky();
-                        VyslGreatbubble = tabulkygreatbubble[kopie].VratVysledky();
+                        Vysledky VyslGreatbubble = tabulkygreatbubble[kopie].VratVysledky();
                         VyslGreatbubble.NastavNazevTrideni("Bubble sort 2");
                         PVys.Add(VyslGreatbubble);
                         porovnani = porovnani + 1;
@@ -1494,8 +1485,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyshaker[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyshaker[kopie].ShakerSort();
-                        Vysledky VyslShaker = new Vysledky();
-                        VyslShaker = tabulkyshaker[kopie].VratVysledky();
+                        Vysledky VyslShaker = tabulkyshaker[kopie].VratVysledky();
                         VyslShaker.NastavNazevTrideni("Shaker sort");
                         PVys.Add(VyslShaker);
                         porovnani = porovnani + 1;
@@ -1513,8 +1503,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyheap[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyheap[kopie].HeapSort();
-                        Vysledky VyslHeap = new Vysledky();
-                        VyslHeap = tabulkyheap[kopie].VratVysledky();
+                        Vysledky VyslHeap = tabulkyheap[kopie].VratVysledky();
                         VyslHeap.NastavNazevTrideni("Heap sort");
                         PVys.Add(VyslHeap);
                         porovnani = porovnani + 1;
@@ -1532,8 +1521,7 @@ namespace Csharp_BakalarkaFinal3
                         Application.DoEvents();
                         tabulkyripple[kopie] = new Tabulka(tabulky[kopie]);
                         tabulkyripple[kopie].RippleSort();
-                        Vysledky VyslRipple = new Vysledky();
-                        VyslRipple = tabulkyripple[kopie].VratVysledky();
+                        Vysledky VyslRipple = tabulkyripple[kopie].VratVysledky();
                         VyslRipple.NastavNazevTrideni("Ripple sort");
                         PVys.Add(VyslRipple);
                         porovnani = porovnani + 1;
@@ -1584,8 +1572,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkybubble = new Tabulka(table);
                     tabulkybubble.BubbleSort();
-                    Vysledky VyslBubble = new Vysledky();
-                    VyslBubble = tabulkybubble.VratVysledky();
+                    Vysledky VyslBubble = tabulkybubble.VratVysledky();
                     VyslBubble.NastavNazevTrideni("Bubble sort");
                     PVys.Add(VyslBubble);
                     porovnani = porovnani + 1;
@@ -1599,8 +1586,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyinsert = new Tabulka(table);
                     tabulkyinsert.InsertSort();
-                    Vysledky VyslInsert = new Vysledky();
-                    VyslInsert = tabulkyinsert.VratVysledky();
+                    Vysledky VyslInsert = tabulkyinsert.VratVysledky();
                     VyslInsert.NastavNazevTrideni("Insertion sort");
                     PVys.Add(VyslInsert);
                     porovnani = porovnani + 1;
@@ -1614,8 +1600,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyselection = new Tabulka(table);
                     tabulkyselection.SelectionSort();
-                    Vysledky VyslSelect = new Vysledky();
-                    VyslSelect = tabulkyselection.VratVysledky();
+                    Vysledky VyslSelect = tabulkyselection.VratVysledky();
                     VyslSelect.NastavNazevTrideni("Selection sort");
                     PVys.Add(VyslSelect);
                     porovnani = porovnani + 1;
@@ -1629,8 +1614,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyquick = new Tabulka(table);
                     tabulkyquick.QuickSort();
-                    Vysledky VyslQuick = new Vysledky();
-                    VyslQuick = tabulkyquick.VratVysledky();
+                    Vysledky VyslQuick = tabulkyquick.VratVysledky();
                     VyslQuick.NastavNazevTrideni("Quick sort");
                     PVys.Add(VyslQuick);
                     porovnani = porovnani + 1;
@@ -1644,8 +1628,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyshell = new Tabulka(table);
                     tabulkyshell.ShellSort();
-                    Vysledky VyslShell = new Vysledky();
-                    VyslShell = tabulkyshell.VratVysledky();
+                    Vysledky VyslShell = tabulkyshell.VratVysledky();
                     VyslShell.NastavNazevTrideni("Shell sort");
                     PVys.Add(VyslShell);
                     porovnani = porovnani + 1;
@@ -1659,8 +1642,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkymerge = new Tabulka(table);
                     tabulkymerge.MergeSort();
-                    Vysledky VyslMerge = new Vysledky();
-                    VyslMerge = tabulkymerge.VratVysledky();
+                    Vysledky VyslMerge = tabulkymerge.VratVysledky();
                     VyslMerge.NastavNazevTrideni("Merge sort");
                     PVys.Add(VyslMerge);
                     porovnani = porovnani + 1;
@@ -1674,8 +1656,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkygreatbubble = new Tabulka(table);
                     tabulkygreatbubble.BubbleSort2();
-                    Vysledky VyslGreatbubble = new Vysledky();
-                    VyslGreatbubble = tabulkygreatbubble.VratVysledky();
+                    Vysledky VyslGreatbubble = tabulkygreatbubble.VratVysledky();
                     VyslGreatbubble.NastavNazevTrideni("Bubble sort 2");
                     PVys.Add(VyslGreatbubble);
                     porovnani = porovnani + 1;
@@ -1689,8 +1670,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyshaker = new Tabulka(table);
                     tabulkyshaker.ShakerSort();
-                    Vysledky VyslShaker = new Vysledky();
-                    VyslShaker = tabulkyshaker.VratVysledky();
+                    Vysledky VyslShaker = tabulkyshaker.VratVysledky();
                     VyslShaker.NastavNazevTrideni("Shaker sort");
                     PVys.Add(VyslShaker);
                     porovnani = porovnani + 1;
@@ -1704,8 +1684,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyheap = new Tabulka(table);
                     tabulkyheap.HeapSort();
-                    Vysledky VyslHeap = new Vysledky();
-                    VyslHeap = tabulkyheap.VratVysledky();
+                    Vysledky VyslHeap = tabulkyheap.VratVysledky();
                     VyslHeap.NastavNazevTrideni("Heap sort");
                     PVys.Add(VyslHeap);
                     porovnani = porovnani + 1;
@@ -1719,8 +1698,7 @@ namespace Csharp_BakalarkaFinal3
                     Application.DoEvents();
                     Tabulka tabulkyripple = new Tabulka(table);
                     tabulkyripple.RippleSort();
-                    Vysledky VyslRipple = new Vysledky();
-                    VyslRipple = tabulkyripple.VratVysledky();
+                    Vysledky VyslRipple = tabulkyripple.VratVysledky();
                     VyslRipple.NastavNazevTrideni("Ripple sort");
                     PVys.Add(VyslRipple);
                     porovnani = porovnani + 1;

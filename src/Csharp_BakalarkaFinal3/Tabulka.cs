@@ -191,10 +191,8 @@ namespace Csharp_BakalarkaFinal3
         public void InsertSort()
         {
             Vys.SpustCas();
-            Prvek pom;
             for (int i = 1; i <= VratPocetPrvku() - 1; i++)
             {
-                pom = VratPrvek(i);
                 for (int j = i - 1; j >= 0; j--)
                 {
                     if (PorovnejVetsi(j, j + 1))
@@ -378,12 +376,9 @@ namespace Csharp_BakalarkaFinal3
 
         private void Quick(int levy, int pravy)
         {
-            Prvek pivot;
-            int i;
-            int j = 0;
-            i = levy;
-            j = pravy;
-            pivot = VratPrvek((levy + pravy) / 2);
+            int i = levy;
+            int j = pravy;
+            Prvek pivot = VratPrvek((levy + pravy) / 2);
             do
             {
                 while (VratPrvek(i - 1).PorovnejMensi(pivot))
@@ -515,10 +510,7 @@ namespace Csharp_BakalarkaFinal3
         {
             try
             {
-                string text = cislo.ToString();
-                char znak = text[misto];
-                string pom = znak.ToString();
-                return char.Parse(pom);
+                return cislo.ToString()[misto];
             }
             catch
             {
@@ -529,7 +521,7 @@ namespace Csharp_BakalarkaFinal3
         private string DoplnDoDim(string cislo, int dimenze)
         {
             while (cislo.Length < dimenze)
-                cislo = "0" + cislo.ToString();
+                cislo = "0" + cislo;
             return cislo;
         }
 

@@ -135,11 +135,9 @@ namespace Csharp_BakalarkaFinal3
             {
                 for (int i = 0; i <= Table.VratPocetPrvku() - 1; i++)
                 {
-                    int index = i;
-
                     double hodnota = (Table.VratPrvek(i) as PrvekDbl).Hodnota;
 
-                    DGW_Zobraz.Rows.Add(index, hodnota);
+                    DGW_Zobraz.Rows.Add(i, hodnota);
                     if ((i % 2) == 0)
                     {
                         DGW_Zobraz.Rows[i].DefaultCellStyle.BackColor = Color.LightGray;
@@ -157,11 +155,9 @@ namespace Csharp_BakalarkaFinal3
             {
                 for (int i = 0; i <= Table.VratPocetPrvku() - 1; i++)
                 {
-                    int index = i;
-
                     string hodnota = (Table.VratPrvek(i) as PrvekStr).Hodnota;
 
-                    DGW_Zobraz.Rows.Add(index, hodnota);
+                    DGW_Zobraz.Rows.Add(i, hodnota);
                     if ((i % 2) == 0)
                     {
                         DGW_Zobraz.Rows[i].DefaultCellStyle.BackColor = Color.LightGray;
@@ -180,9 +176,7 @@ namespace Csharp_BakalarkaFinal3
                 {
                     int hodnota = (Table.VratPrvek(i) as PrvekInt).Hodnota;
 
-                    int index = i;
-
-                    DGW_Zobraz.Rows.Add(index, hodnota);
+                    DGW_Zobraz.Rows.Add(i, hodnota);
                     if ((i % 2) == 0)
                     {
                         DGW_Zobraz.Rows[i].DefaultCellStyle.BackColor = Color.LightGray;
